@@ -1,0 +1,17 @@
+using System.Windows;
+
+namespace SilverlightBasicDBApp
+{
+    public partial class App : Application
+    {
+        public App()
+        {
+            InitializeComponent();
+        }
+
+        private void Application_Startup(object sender, StartupEventArgs e)
+        {
+            this.RootVisual = new MainPage();
+        }
+    }
+}
