@@ -23,9 +23,8 @@ dotnet build $web -nologo -v quiet
 
 mkdir -p .run
 for pidfile in .run/fastcgi.pid .run/nginx.pid; do
-    if [ -f $pidfile ]; then kill "$(cat $pidfile)" 2>/dev/null || true; rm -f $pidfile; fi
+    if [ -f $pidfile ]; then kill "$(cat $pidfile)" 2>/dev/null || true; rm -f $pidfile; sleep 1; fi
 done
-sleep 1
 fastcgi-mono-server4 /applications=/:"$PWD/$web" /socket=tcp:127.0.0.1:9000 > .run/fastcgi.log 2>&1 &
 echo $! > .run/fastcgi.pid
 nginx -p "$PWD" -c nginx.conf
