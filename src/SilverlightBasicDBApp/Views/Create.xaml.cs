@@ -27,13 +27,19 @@ namespace SilverlightBasicDBApp
             DBServiceClient webService = new DBServiceClient();
 
             webService.CreateEmpMasterCompleted += new EventHandler<CreateEmpMasterCompletedEventArgs>(webService_CreateEmpMasterCompleted);
-            webService.CreateEmpMasterAsync(short.Parse(txtId.Text.Trim()), txtFName.Text.Trim(), txtLName.Text.Trim(), txtStatus.Text.Trim(), txtNt.Text.Trim(),
+            short id;
+            if (!short.TryParse(txtId.Text.Trim(), out id))
+            {
+                MessageBox.Show("Please enter a valid ID");
+                return;
+            }
+            webService.CreateEmpMasterAsync(id, txtFName.Text.Trim(), txtLName.Text.Trim(), txtStatus.Text.Trim(), txtNt.Text.Trim(),
                 txtEmail.Text.Trim());
         }
 
         void webService_CreateEmpMasterCompleted(object sender, CreateEmpMasterCompletedEventArgs e)
         {
-            if (e.Result == true)
+            if (e.Error == null && e.Result == true)
             {
                 MessageBox.Show("New record is created successfully");
             }
